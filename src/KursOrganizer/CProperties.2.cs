@@ -3,7 +3,6 @@ using Microsoft.Win32;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using K3Daten;
-using DevExpress.Data;
 using DevExpress.XtraScheduler;
 
 namespace KursOrganizer

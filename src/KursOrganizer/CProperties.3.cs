@@ -1,10 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Net.Mail;
-using K3Darsteller6;
-using K3DarstellerIO;
 using K3Daten;
-using TranslationsInterOP;
 using System.Security.Cryptography;
 
 namespace KursOrganizer

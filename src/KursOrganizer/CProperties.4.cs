@@ -1,6 +1,5 @@
 using System;
 using K3Daten;
-using K3StaticHelper;
 
 
 namespace KursOrganizer

@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 using DevExpress.Xpo;
 using K3Daten;
-using DevExpress.XtraScheduler.Drawing;
 using System.Xml.Serialization;
-using K3.XMLNormalize;
 
 namespace KursOrganizer
 {

@@ -2,17 +2,12 @@ using System;
 using System.ComponentModel;
 using K3Daten;
 using DevExpress.Xpo;
-using DevExpress.Xpo.DB;
 using System.ServiceModel;
 
 namespace KursOrganizer
 {	
 	public partial class CProperties : IDisposable
 	{
-        /// <summary>
-        /// Each template path or name in this block defaults to an empty string, never null.
-        /// </summary>
-        private string fZertifikatsVorlage="";
         [LocalizedCategory("Vorlagen")]
         [LocalizedDisplayName("Teilnahme ZertifikatsVorlage")]
         [LocalizedDescription("Zur Eingabe eines definierten Teilnahmezertifikats mit Anzahl der Anwesenheitstage")]
@@ -22,7 +17,6 @@ namespace KursOrganizer
             set { fZertifikatsVorlage = value; }
         }
 
-        private string fMahnFormular1 = "";
         [LocalizedCategory("Vorlagen")]
         [LocalizedDisplayName("MahnFormular 1")]
         [LocalizedDescription("Zur Eingabe eines Formulars für die Erzeugung der 1. Mahnung")]
@@ -33,7 +27,6 @@ namespace KursOrganizer
         }
 
 
-        private string fMahnFormular2 = "";
         [LocalizedCategory("Vorlagen")]
         [LocalizedDisplayName("MahnFormular 2")]
         [LocalizedDescription("Zur Eingabe eines Formulars für die Erzeugung der 2. Mahnung")]
@@ -43,7 +36,6 @@ namespace KursOrganizer
             set { fMahnFormular2 = value; }
         }
 
-        private string fMahnFormular3 = "";
         [LocalizedCategory("Vorlagen")]
         [LocalizedDisplayName("MahnFormular 3")]
         [LocalizedDescription("Zur Eingabe eines Formulars für die Erzeugung der 3. Mahnung")]
@@ -54,7 +46,6 @@ namespace KursOrganizer
         }
 
 
-        private string fPersonalGutschrift = "";
 
         [LocalizedCategory("Vorlagen")]
         [LocalizedDisplayName("Personal Gutschrift")]
@@ -65,7 +56,6 @@ namespace KursOrganizer
             set { fPersonalGutschrift = value; }
         }
 
-        private string fTeilnahmeBestaetigungKursBuchung = "";
         [LocalizedCategory("Vorlagen")]
         [LocalizedDisplayName("TeilnahmeBestaetigung KursBuchung")]
         [LocalizedDescription("Zur Eingabe einer definierten Anmeldebestätigungen aus der Buchungsmaske heraus")]
@@ -85,10 +75,6 @@ namespace KursOrganizer
             set { _AutoAnschreibenPDFAnhang = value; }
         }
 
-        /// <summary>
-        /// The default prefix shown before the invoice number is Rnr.
-        /// </summary>
-        RechnungsnummerPlusText fRechnungsnummerPlusText = RechnungsnummerPlusText.Rnr;
         [LocalizedDisplayName("Text Vor Rechnungsnummer")]
         public RechnungsnummerPlusText TextVorRechnungsnummer
         {
@@ -96,10 +82,6 @@ namespace KursOrganizer
             set { fRechnungsnummerPlusText = value; }
         }
 
-        /// <summary>
-        /// This setting is marked as currently unused. Its default is true.
-        /// </summary>
-        bool fUmsatzsteuerpflicht = true;
         [LocalizedCategory("derzeit nicht genutzt")]
         [LocalizedDisplayName("Umsatzsteuerpflicht")]
         [LocalizedDescription("Derzeit nicht verwendet")]
@@ -109,7 +91,6 @@ namespace KursOrganizer
             set { fUmsatzsteuerpflicht = value; }
         }
 
-        IstOderSollVersteuerung fIstODerSoll = IstOderSollVersteuerung.IstVersteuerung;
         [LocalizedCategory("derzeit nicht genutzt")]
         [LocalizedDisplayName("Soll Oder Ist Versteuerung")]
         [LocalizedDescription("Derzeit nicht verwendet")]
@@ -133,7 +114,6 @@ namespace KursOrganizer
         /// This value is a day count stored as a double. According to the description, 0 uses the
         /// booking date and has the same effect as FaelligkeitSofort.
         /// </summary>
-        private double fBankeinzugInTagenImVorraus = 14;
         [LocalizedDisplayName("Bankeinzug Einmalzahlung Tage Im Vorraus")]
         [LocalizedDescription("Auf wieviel Tage im vorraus - vor Kurs oder Tarif Start - soll die Abbuchung oder Rechnungserstellungstermin terminiert werden\r\nDer Eintrag es Wertes 0 setzt den Buchungstermin (heutiges Datum) ein und hat Die selbe Wirkung, wie Fälligkeit sofort")]
         public double BankeinzugEinmalzahlungTageImVorraus
@@ -147,7 +127,6 @@ namespace KursOrganizer
         /// According to its description, true overrides BankeinzugEinmalzahlungTageImVorraus and
         /// uses the booking date instead.
         /// </summary>
-        private bool fFaelligkeitSofort = false;
         [LocalizedDisplayName("Faelligkeit Sofort")]
         [LocalizedDescription("Überschreibt die Anzahl der Tage, die der Bankeinzug im vorraus terimiert werden soll und nutzt das Buchungsdatum, um den Betrag für die DTA Datei einzutragen")]
         public bool FaelligkeitSofort
@@ -156,11 +135,6 @@ namespace KursOrganizer
             set { fFaelligkeitSofort = value; }
         }
 
-        /// <summary>
-        /// The default is alwaysNO, so no additional customer number is generated unless this is
-        /// changed.
-        /// </summary>
-        Kundennummersetzen fKDSetzen = Kundennummersetzen.alwaysNO;
         [LocalizedDisplayName("Setzen Der Kundennummer")]
         [LocalizedCategory("Adressbuch - Stammdaten")]
         [LocalizedDescription("Generiert eine zusätzliche Kundennummer.")]
@@ -170,7 +144,6 @@ namespace KursOrganizer
             set { fKDSetzen = value; }
         }
 
-        string fKDString="";
         [LocalizedDisplayName("Text Bei Kundennummer")]
         [LocalizedCategory("derzeit nicht genutzt")]
         [LocalizedDescription("Derzeit nicht benutzt")]
@@ -180,7 +153,6 @@ namespace KursOrganizer
             set { fKDString = value; }
         }
 
-        Kundennummererzeugung fKDErezug = Kundennummererzeugung.fortlaufend;
         [LocalizedDisplayName("PKundennummererzeugung")]
         [LocalizedCategory("derzeit nicht genutzt")]
         [LocalizedDescription("Derzeit nicht benutzt")]
@@ -190,10 +162,6 @@ namespace KursOrganizer
             set { fKDErezug = value; }
         }
 
-        /// <summary>
-        /// This setting is marked as unused. A length of 0 is the default.
-        /// </summary>
-        int fLengthKDNr=0;
         [LocalizedDisplayName("KundennummernLaenge")]
         [LocalizedCategory("derzeit nicht genutzt")]
         [LocalizedDescription("Derzeit nicht benutzt")]
@@ -207,7 +175,6 @@ namespace KursOrganizer
         /// This setting is kept but marked as unused, because the ESR procedure allows only digits
         /// in the reference.
         /// </summary>
-        Kundennummersetzen fKundennummerErgaenzen = Kundennummersetzen.alwaysNO;
         [LocalizedDisplayName("Kundennummer Ergaenzen")]
         [LocalizedCategory("derzeit nicht genutzt")]
         [LocalizedDescription("Derzeit nicht genutzt - wegen Konflikten im ESR Verfahren, da dort nur Ziffern erlaubt sind")]
@@ -221,8 +188,6 @@ namespace KursOrganizer
         /// According to the description, several important settings depend on this name, so it
         /// should match the agreed value.
         /// </summary>
-        string fUnternehmensname = "";
-
         [LocalizedDisplayName("Unternehmensname")]
         [LocalizedCategory("Unternehmensdaten")]
         [LocalizedDescription("Tragen Sie hier den vereinbarten Namen Ihres Unternehmens ein. Sprechen Sie dies im Zweifel mit Ihrem Betreuer ab, da hierrüber einige wichtige Einstellungen gesteuert werden")]
@@ -317,8 +282,7 @@ namespace KursOrganizer
 
              eSR_CreditorName = "Beispielfirma GmbH",
             eSR_CreditorAdressline1 = "Musterstraße 1",
-             eSR_CreditorAdressline2 = "12345 Musterstadt",
-              eSR_CountryCode="DE";
+             eSR_CreditorAdressline2 = "12345 Musterstadt";
 
         [LocalizedCategory("ESR")]
         [LocalizedDescription("Hinterlegen Sie Ihre Account Daten")]
@@ -438,7 +402,6 @@ namespace KursOrganizer
         /// <summary>
         /// When this is true, the birthday list is shown at program start.
         /// </summary>
-        private bool fMitGeburtstagslisteStarten = false;
         [LocalizedDisplayName("Mit Geburtstagsliste Starten")]
         [LocalizedDescription("Wenn Sie keinen Geburtstag Ihrer Kunden vergessen möchten, dann schalten Sie diese Funktion an und der K [:3] wird beim Start die Geburtstagsliste einblenden")]
         public bool MitGeburtstagslisteStarten
@@ -447,11 +410,6 @@ namespace KursOrganizer
             set { fMitGeburtstagslisteStarten = value; }
         }
 
-        /// <summary>
-        /// This value is in milliseconds, so the default of 5000 equals five seconds. It only takes
-        /// effect when NutzeVerbindungsueberpruefung is switched on.
-        /// </summary>
-        int freConnect=5000;
         [LocalizedDisplayName("Verbindung Zur DB Ueberpruefen In Millisek")]
         [LocalizedCategory("besondere Einstellungen")]
         [LocalizedDescription("in Millisekunden. (1000 = 1 Sek). Wird nur genutzt, wenn NutzeVerbindungsueberprufung auf ja geschaltet ist.")]
@@ -461,11 +419,6 @@ namespace KursOrganizer
             set { freConnect = value; }
         }
 
-        /// <summary>
-        /// NoValue is the default state, so the check counts as not explicitly enabled until the
-        /// user sets it.
-        /// </summary>
-        boolVal _NutzeVerbindungsueberpruefung = boolVal.NoValue;
         [LocalizedDisplayName("Nutze Verbindungsueberpruefung")]
         [LocalizedCategory("besondere Einstellungen")]
         [LocalizedDescription("Wenn Sie den K [:3] nicht in einem lokalen Netzwerk, sondern übers Internet verwenden, empfehlen wir dringend diese Option zu aktivieren, falls Sie Timeout Fehlermeldungen erhalten.")]
@@ -474,11 +427,6 @@ namespace KursOrganizer
             get { return _NutzeVerbindungsueberpruefung; }
             set { _NutzeVerbindungsueberpruefung = value; }
         }
-        /// <summary>
-        /// The default is 5000 * 6 * 6 = 180000 milliseconds, which is 180 seconds or three
-        /// minutes. The value is stored in milliseconds, so a setting of 60000 equals one minute.
-        /// </summary>
-        int _WebShopIntervallAnmeldungenAuslesen = 5000 * 6 * 6;
         [LocalizedDisplayName("WebShop Intervall Anmeldungen Auslesen")]
         [LocalizedCategory("besondere Einstellungen")]
         [LocalizedDescription("Wenn Sie eine Webshopanbidnung nutzen, dann können Sie hiermit das Intervall in Millisekunden bestimmen, mit dem die Daten ausgelesen werden. Standard sind 30 min. Minimum ist eine Minute")]
@@ -488,10 +436,6 @@ namespace KursOrganizer
             set { _WebShopIntervallAnmeldungenAuslesen = value; }
         }
 
-        /// <summary>
-        /// The default display mode for the waiting list is Standard.
-        /// </summary>
-        WartelistenDarstellungEnum fWartelistenOption = WartelistenDarstellungEnum.Standard;
         [LocalizedDisplayName("WartelistenOption")]
         public WartelistenDarstellungEnum WartelistenOption
         {
@@ -503,7 +447,6 @@ namespace KursOrganizer
         /// When this is true, a button appears in the address book for generating customer numbers
         /// on demand.
         /// </summary>
-        bool fMitManuellemKundenNummerButton = false;
         [LocalizedDisplayName("Manueller KundenNummerErzeugungsButton")]
         [LocalizedCategory("Adressbuch - Stammdaten")]
         [LocalizedDescription("Erzeugt einen Button im Adressbuch, mit dem man die Kundennummern bei Bedarf erzeugen kann. (Am besten zu nutzen, bei Systemumstellungen)")]
@@ -513,11 +456,6 @@ namespace KursOrganizer
             set { fMitManuellemKundenNummerButton = value; }
         }
 
-        /// <summary>
-        /// This setting also starts at NoValue, so the collision check is not explicitly enabled by
-        /// default.
-        /// </summary>
-        boolVal _NutzeKursleiterKollisionspruefung = boolVal.NoValue;
         [LocalizedDisplayName("Nutze Kursleiter Kollisionspruefung")]
         [LocalizedDescription("Überprüft während des Planungsprozesses, ob der gewünschte Kursleiter auch zur Verfügung steht")]
         public boolVal NutzeKursleiterKollisionspruefung
@@ -565,11 +503,6 @@ namespace KursOrganizer
         public bool UseSEPAMultiInvoiceSetting { get => useSEPAMulitInvoiceSetting; set => useSEPAMulitInvoiceSetting = value; }
 
 
-        /// <summary>
-        /// The dunning fees default to 5 currency units for each of the three levels. Their VAT
-        /// rate below defaults to 0.
-        /// </summary>
-        decimal _MahngebührStufe1 = 5;
         [LocalizedDisplayName("Mahngebühr Stufe 1")]
         [LocalizedCategory("BWL")]
         [LocalizedDescription("Mahngebühr Stufe 1 in Währung")]
@@ -589,7 +522,6 @@ namespace KursOrganizer
             set { _MahngebührStufe2 = value; }
         }
 
-        decimal _MahngebührStufe3 = 5;
         [LocalizedDisplayName("Mahngebühr Stufe 3")]
         [LocalizedCategory("BWL")]
         [LocalizedDescription("Mahngebühr Stufe 3 in Währung")]
@@ -599,11 +531,6 @@ namespace KursOrganizer
             set { _MahngebührStufe3 = value; }
         }
 
-        /// <summary>
-        /// This is the VAT applied to the dunning fees. It defaults to 0, so no VAT is added unless
-        /// it is set.
-        /// </summary>
-        decimal _MahngebuehrUST = 0;
         [LocalizedDisplayName("Mahngebuehr UST")]
         [LocalizedCategory("BWL")]
         [LocalizedDescription("Umsatzsteuer für die Mahngebühren")]
@@ -617,7 +544,6 @@ namespace KursOrganizer
         /// This return-debit fee is stored as a net amount, and its VAT is kept separately in
         /// RueckLastschriftgebuehrUST.
         /// </summary>
-        decimal _RueckLastschriftgebuehr = 5;
         [LocalizedDisplayName("RueckLastschriftgebuehr")]
         [LocalizedCategory("BWL")]
         [LocalizedDescription("Gebühr für die Rücklastschrift hinterlegen (netto)")]
@@ -627,10 +553,6 @@ namespace KursOrganizer
             set { _RueckLastschriftgebuehr = value; }
         }
 
-        /// <summary>
-        /// This is the VAT for the return-debit fee. It defaults to 0.
-        /// </summary>
-        decimal _RueckLastschriftgebuehrUST = 0;
         [LocalizedDisplayName("RueckLastschriftgebuehr UST")]
         [LocalizedCategory("BWL")]
         [LocalizedDescription("Umsatzsteuer für die Gebühr für die Rücklastschrift hinterlegen")]
@@ -696,10 +618,6 @@ namespace KursOrganizer
             set { _NameDesKunden = value; }
         }
 
-        /// <summary>
-        /// This field has no initializer, so it starts at 0.
-        /// </summary>
-        int _UpdateIntervallMultiUser;
         [LocalizedDisplayName("UpdateIntervall MultiUser")]
         [LocalizedDescription("Setzen Sie in der Mehrbenutzerumgebung diese Variable, damit die Datenbasis an jedem Client regelmäßig aktualisiert wird")]
         public int UpdateIntervallMultiUser

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using K3Daten;
-using KAPteMKL;
 using System.Text.RegularExpressions;
-using K3Nummernkreis;
 using DevExpress.Xpo;
 using System.Configuration;
-using DevExpress.XtraScheduler.Native;
 
 
 
@@ -148,7 +145,7 @@ namespace KursOrganizer
 		[LocalizedDisplayName("Nutze EWV Schnittstelle")]
 		[LocalizedCategory("Schnittstellen")]
 		[LocalizedDescription("Diese Option dient dazu die Schnittstelle zum EWV mac X System zu nutzen.")]
-		public nutzeEWVSchnittstelle NutzeEWVSchnittstelle
+		public UserProperties.nutzeEWVSchnittstelle NutzeEWVSchnittstelle
 		{
 			get
 			{

@@ -108,7 +108,9 @@ namespace KursOrganizer
             /// Personalabrechnungen übertragen
             /// </summary>
             [LocalizedEnumDescription("Personalabrechnungen Uebertragen")]
-            PersonalabrechnungenUebertragen
+            PersonalabrechnungenUebertragen,
+            [LocalizedEnumDescription("DTA Schnittstelle")]
+            DTA_Schnittstelle
         };
 
         /// <summary>
@@ -1971,6 +1973,755 @@ namespace KursOrganizer
             _1A
         };
         
+        /// <summary>
+        /// enumeration für ja / nein ohne gesetzten Wert
+        /// </summary>
+        public enum boolVal
+        {
+            [LocalizedEnumDescription("kein Wert")]
+            NoValue,
+            [LocalizedEnumDescription("ja")]
+            ja,
+            [LocalizedEnumDescription("nein")]
+            nein
+        };
+
+        /// <summary>
+        /// enumeration für die Sprachen der Einstellungen
+        /// </summary>
+        public enum languagesMainProperties
+        {
+            [LocalizedEnumDescription("Deutsch")]
+            DE,
+            [LocalizedEnumDescription("Englisch")]
+            EN,
+            [LocalizedEnumDescription("Französisch")]
+            FR,
+            [LocalizedEnumDescription("Italienisch")]
+            IT
+        };
+
+        /// <summary>
+        /// enumeration für die Adressauswahl im Rechnungsdruck
+        /// </summary>
+        public enum AdressSelectionInvoicing
+        {
+            [LocalizedEnumDescription("Standardadresse")]
+            Standardadresse,
+            [LocalizedEnumDescription("Adressart aus der Liste")]
+            AdressartAusListe
+        };
+
+        /// <summary>
+        /// enumeration für die Nachfrage beim erneuten Versand der Anmeldebestätigung
+        /// </summary>
+        public enum AnmeldebestätigungsNachfrage
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für die Basisöffnungszeiten der Kursorte
+        /// </summary>
+        public enum BasisOeffnungzeitenLocation
+        {
+            [LocalizedEnumDescription("normal 9 - 17 Uhr offen")]
+            Normal9_17hOffen
+        };
+
+        /// <summary>
+        /// enumeration für den Versand der Dateianhänge aus den Kursgrundlagen
+        /// </summary>
+        public enum DateiAnhaengeAusKursPool
+        {
+            [LocalizedEnumDescription("bei keinen Dokumenten")]
+            beiKeinenDokumenten,
+            [LocalizedEnumDescription("bei allen Dokumenten")]
+            beiAllenDokumenten
+        };
+
+        /// <summary>
+        /// enumeration für die Quelle des Referenztextes auf der Rechnung
+        /// </summary>
+        public enum ESRQRReferenzQuellenText
+        {
+            [LocalizedEnumDescription("Lehrgangsnummer")]
+            Lehrgangsnummer
+        };
+
+        /// <summary>
+        /// enumeration für die direkte Bearbeitung einzelner Termine in der Kursplanung
+        /// </summary>
+        public enum Einzelstundenbarbeitung
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für Ist- oder Sollversteuerung
+        /// </summary>
+        public enum IstOderSollVersteuerung
+        {
+            [LocalizedEnumDescription("IST Versteuerung")]
+            IST_Versteuerung,
+            [LocalizedEnumDescription("Ist Versteuerung")]
+            IstVersteuerung
+        };
+
+        /// <summary>
+        /// enumeration für die Anzeige der Kursnummern im Kalender
+        /// </summary>
+        public enum KalenderModulMitKursNummern
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für den Kontenrahmen in Deutschland
+        /// </summary>
+        public enum KontenRahmenDeutschland
+        {
+            [LocalizedEnumDescription("SKR 03")]
+            SKR03,
+            [LocalizedEnumDescription("SKR 04")]
+            SKR04
+        };
+
+        /// <summary>
+        /// enumeration für die Abfrage der Kontodaten
+        /// </summary>
+        public enum KontoDatenAbfragen
+        {
+            [LocalizedEnumDescription("Kontodaten immer abfragen")]
+            KontodatenImmerAbfragen
+        };
+
+        /// <summary>
+        /// enumeration für den Kursleiter Abrechnungsmodus
+        /// </summary>
+        public enum KundenKursleiterAbrechnung
+        {
+            [LocalizedEnumDescription("Abrechnung je Kurs")]
+            abrechnungJeKurs,
+            [LocalizedEnumDescription("Abrechnung je Termin")]
+            abrechnungJeTermin
+        };
+
+        /// <summary>
+        /// enumeration für die Kundennummererzeugung
+        /// </summary>
+        public enum Kundennummererzeugung
+        {
+            [LocalizedEnumDescription("fortlaufend")]
+            fortlaufend,
+            [LocalizedEnumDescription("interne ID")]
+            interneID
+        };
+
+        /// <summary>
+        /// enumeration für das Setzen der Kundennummer
+        /// </summary>
+        public enum Kundennummersetzen
+        {
+            [LocalizedEnumDescription("immer nein")]
+            alwaysNO,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für die Anzeige des Kursorts in der Kursplanung
+        /// </summary>
+        public enum KursOrtanzeige
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für das bevorzugte Landeskennzeichen
+        /// </summary>
+        public enum LandesKennzeichenVorauswahl
+        {
+            [LocalizedEnumDescription("D")]
+            D
+        };
+
+        /// <summary>
+        /// enumeration für die Bildung der Projektkürzel
+        /// </summary>
+        public enum ProjektKuerzel
+        {
+            [LocalizedEnumDescription("keine Projektkürzel")]
+            keineProjektKuerzel,
+            [LocalizedEnumDescription("Projektkürzel bilden")]
+            ProjektKuerzelBilden
+        };
+
+        /// <summary>
+        /// enumeration für den Text vor der Rechnungsnummer
+        /// </summary>
+        public enum RechnungsnummerPlusText
+        {
+            [LocalizedEnumDescription("Rnr")]
+            Rnr,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für den Rechnungsmodus
+        /// </summary>
+        public enum Rechnungsstellungsmodus
+        {
+            [LocalizedEnumDescription("Rechnung je Buchung")]
+            RechnungJeBuchung
+        };
+
+        /// <summary>
+        /// enumeration für das Muster der Gruppenmarkierung im Adressbuch
+        /// </summary>
+        public enum RepGuidGroupIndexMode
+        {
+            [LocalizedEnumDescription("RepGuid")]
+            RepGuid,
+            [LocalizedEnumDescription("GroupIndex")]
+            GroupIndex
+        };
+
+        /// <summary>
+        /// enumeration für die nachträgliche Abrechnung als Sammelrechnung
+        /// </summary>
+        public enum SammelRechnungsOption
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für den Ort der SEPA Mandatsreferenz
+        /// </summary>
+        public enum SepaReferenceBezug
+        {
+            [LocalizedEnumDescription("an der Adresse")]
+            Adresse,
+            [LocalizedEnumDescription("an der Buchung")]
+            Buchung
+        };
+
+        /// <summary>
+        /// enumeration für die Steuerart in X-Factura/ZUGFeRD
+        /// </summary>
+        public enum Steuerart
+        {
+            [LocalizedEnumDescription("Steuernummer")]
+            Steuernummer,
+            [LocalizedEnumDescription("Umsatzsteuer ID")]
+            UmsatzsteuerID
+        };
+
+        /// <summary>
+        /// enumeration für die Nutzung der eMail Adresse des Vorgesetzten
+        /// </summary>
+        public enum SuperiorEmailUsage
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für die Nutzung von TLS
+        /// </summary>
+        public enum TLSUsage
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für die Vorauswahl des Startdatums einer Tarifbuchung
+        /// </summary>
+        public enum TarifstartOption
+        {
+            [LocalizedEnumDescription("aktuelles Datum")]
+            aktuellesDatum
+        };
+
+        /// <summary>
+        /// enumeration für die Anzeige der Stornos in den Teilnehmerlisten
+        /// </summary>
+        public enum TeilnehmerlistenMitStornosAnzeigen
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für die Sortierung der Teilnehmerlisten
+        /// </summary>
+        public enum Teilnehmerlistensortierung
+        {
+            [LocalizedEnumDescription("alphabetisch")]
+            Alphabetisch
+        };
+
+        /// <summary>
+        /// enumeration für das Startdatum der Teilnehmerlisten
+        /// </summary>
+        public enum TeilnehmerlistenstartdatumNutzen
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für den Umsatzsteuer Vorauszahlungsmodus
+        /// </summary>
+        public enum UmsatzsteuerVorauszahlungsModus
+        {
+            [LocalizedEnumDescription("Dauerfrist")]
+            dauerfrist
+        };
+
+        /// <summary>
+        /// enumeration für die Währung der Abrechnung
+        /// </summary>
+        public enum Waehrung
+        {
+            [LocalizedEnumDescription("Euro")]
+            Euro
+        };
+
+        /// <summary>
+        /// enumeration für die Darstellung der Warteliste
+        /// </summary>
+        public enum WartelistenDarstellungEnum
+        {
+            [LocalizedEnumDescription("mit Warteliste von ähnlichen Kursen")]
+            MitWartelisteVonAehnlichenKursen,
+            [LocalizedEnumDescription("Standard")]
+            Standard
+        };
+
+        /// <summary>
+        /// enumeration für die manuelle Rabatteingabe in der Tarifbuchung
+        /// </summary>
+        public enum aktiviereManuelleRabattEingabe
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für die Berücksichtigung der Nachholerbuchungen in der Kursauslastung
+        /// </summary>
+        public enum auslastungsproviderAnzeige
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für das Abwertungsverhalten der Bescheinigungen
+        /// </summary>
+        public enum bescheinigungenAbwerten
+        {
+            [LocalizedEnumDescription("Bescheinigungen für gesamten Kurs abwerten")]
+            BescheinigungenFuerGesamtenKursAbwerten
+        };
+
+        /// <summary>
+        /// enumeration für die Besteller Auswahl in der Tarifbuchung
+        /// </summary>
+        public enum bestellerTarifOptionaktivieren
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für das Verhalten der Buchhaltung bei einer Annullierung
+        /// </summary>
+        public enum buchhaltungsVerhaltenAnnullierung
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für die Kursbuchungen über das Internet
+        /// </summary>
+        public enum buchungenUeberInternetNutzen
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für den Kostenstellen Mechanismus
+        /// </summary>
+        public enum costCentreNumberMechanism
+        {
+            [LocalizedEnumDescription("keine Nutzung")]
+            Keine_Nutzung
+        };
+
+        /// <summary>
+        /// enumeration für die Quelle der Kundensprache
+        /// </summary>
+        public enum customerLanguageChooseFrom
+        {
+            [LocalizedEnumDescription("Programmsprache")]
+            Programmsprache,
+            [LocalizedEnumDescription("Kundendaten")]
+            Kundendaten
+        };
+
+        /// <summary>
+        /// enumeration für die Anzeige der Kommastellen in der Umsatzliste
+        /// </summary>
+        public enum decimalStellenAnzeigeUmsatzliste
+        {
+            [LocalizedEnumDescription("nein")]
+            nein
+        };
+
+        /// <summary>
+        /// enumeration für das Doppelklickverhalten im Adressbuch der Kursbuchung
+        /// </summary>
+        public enum doppelklickverhaltenAdressbuch
+        {
+            [LocalizedEnumDescription("Adresse übernehmen")]
+            AdresseUebernehmen,
+            [LocalizedEnumDescription("Adresse öffnen")]
+            AdresseOeffnen
+        };
+
+        /// <summary>
+        /// enumeration für die Erzeugung des DTA Buchungsvermerks
+        /// </summary>
+        public enum dtaTextGenerierung
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für die Anzeige der Erlöskonten
+        /// </summary>
+        public enum erloeskontenAnzeige
+        {
+            [LocalizedEnumDescription("keine Erlöskonten")]
+            keineErloesKonten
+        };
+
+        /// <summary>
+        /// enumeration für die Verbuchung von Bareinnahmen trotz ESR Verfahren
+        /// </summary>
+        public enum esrAnzeigeRechnungsteil
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für die Berechnung des Fälligkeitsdatums bei Teilzahlungen
+        /// </summary>
+        public enum faelligkeitsBerechnungsRegelBeiRatenzahlung
+        {
+            [LocalizedEnumDescription("ab Rechnungsdatum")]
+            abRechnungsdatum,
+            [LocalizedEnumDescription("ab Kursbeginn")]
+            abKursbeginn
+        };
+
+        /// <summary>
+        /// enumeration für das Laden der Umsatzdaten mit Entwertungen
+        /// </summary>
+        public enum finanzdatenEntwertungenLaden
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für die Umsatzdaten, die als Standard geladen werden
+        /// </summary>
+        public enum finanzdatenLadenMitJahresverhalten
+        {
+            [LocalizedEnumDescription("Anzahl der Tage")]
+            AnzahlTage,
+            [LocalizedEnumDescription("aktuelles Kalenderjahr")]
+            AktuellesKalenderjahr
+        };
+
+        /// <summary>
+        /// enumeration für den Gebietsfilter im Planungsmodul
+        /// </summary>
+        public enum gebietsFunktion
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für die Beziehungsgruppierung im Adressbuch
+        /// </summary>
+        public enum gruppierungAdressbuchErweiterung
+        {
+            [LocalizedEnumDescription("Gruppierung mit einfachem Namen")]
+            GruppierungMitEinfachemNamen
+        };
+
+        /// <summary>
+        /// enumeration für die Nummernkreise der Gutschriften und Personalabrechnungen
+        /// </summary>
+        public enum gutschriftsnummernvergabe
+        {
+            [LocalizedEnumDescription("gemeinsamer Nummernkreis")]
+            gemeinsamerNummernkreis,
+            [LocalizedEnumDescription("getrennte Nummernkreise")]
+            getrennteNummernkreise
+        };
+
+        /// <summary>
+        /// enumeration für die Anmeldung am IMAP Server
+        /// </summary>
+        public enum imapAuthService
+        {
+            [LocalizedEnumDescription("Passwort")]
+            Passwort,
+            [LocalizedEnumDescription("OAuth2")]
+            OAuth2
+        };
+
+        /// <summary>
+        /// enumeration für die Anzeige der Kostenstellen
+        /// </summary>
+        public enum kostenstellenAnzeige
+        {
+            [LocalizedEnumDescription("keine Kostenstellen")]
+            keineKostenstellen
+        };
+
+        /// <summary>
+        /// enumeration für die Krankenkassenerweiterung
+        /// </summary>
+        public enum krankenkassenErweiterung
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für die Preisberechnung bei Späteinsteigern
+        /// </summary>
+        public enum kursPreisAnpassungBeiSpaeteinstieg
+        {
+            [LocalizedEnumDescription("Preis nicht anpassen")]
+            PreisNichtAnpassen
+        };
+
+        /// <summary>
+        /// enumeration für den Status WIRD STATTFINDEN beim Entfernen von Teilnehmern
+        /// </summary>
+        public enum kursbuchungStatusAenderung
+        {
+            [LocalizedEnumDescription("Status wird stattfinden bleibt erhalten")]
+            StatusWirdStattfindenBleibtErhalten,
+            [LocalizedEnumDescription("Status wird stattfinden wird zurückgesetzt")]
+            StatusWirdStattfindenWirdZurueckgesetzt
+        };
+
+        /// <summary>
+        /// enumeration für die Terminbuchung bei Späteinsteigern
+        /// </summary>
+        public enum kursbuchungTerminBuchungBeiSpaetEinstieg
+        {
+            [LocalizedEnumDescription("alle Termine belegen")]
+            alleTermineBelegen,
+            [LocalizedEnumDescription("verbleibende Termine belegen")]
+            verbleibendeTermineBelegen
+        };
+
+        /// <summary>
+        /// enumeration für die Mehrfachbuchung in der Kursbuchung
+        /// </summary>
+        public enum kursbuchungsOptionen
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für die Abrechnungsperiode der Kursleiterabrechnung
+        /// </summary>
+        public enum kursleiterabrechungsperiode
+        {
+            [LocalizedEnumDescription("monatlich")]
+            monatlich,
+            [LocalizedEnumDescription("quartalsweise")]
+            quartalsweise
+        };
+
+        /// <summary>
+        /// enumeration für die Kursnummernvergabe bei Kurskürzeln
+        /// </summary>
+        public enum kursnummernVergabeBeiKurskuerzel
+        {
+            [LocalizedEnumDescription("normal")]
+            normal
+        };
+
+        /// <summary>
+        /// enumeration für das Dokument zur Absage eines Kurses
+        /// </summary>
+        public enum kursstornoDokumentenErzeugung
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für die Quelle des Kurstitels im Web
+        /// </summary>
+        public enum kurstitelAnzeigenQuelle
+        {
+            [LocalizedEnumDescription("aus den Kursgrundlagen")]
+            Kursgrundlagen,
+            [LocalizedEnumDescription("aus der Kursplanung")]
+            Kursplanung
+        };
+
+        /// <summary>
+        /// enumeration für die Vertragsverlängerungsmaske bei Programmstart
+        /// </summary>
+        public enum ladenVerlaengerung
+        {
+            [LocalizedEnumDescription("alles anzeigen")]
+            AllesAnzeigen
+        };
+
+        /// <summary>
+        /// enumeration für mehrere Veranstalter Adressen
+        /// </summary>
+        public enum mehrerVeranstalterAdressen
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für mehrere Firmenkonten
+        /// </summary>
+        public enum mehrereKonten
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für den reduzierten Betrag bei einer Zweitbuchung
+        /// </summary>
+        public enum mehrfachKursBuchungPreisGestaltung
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für die NonProfit Organisation
+        /// </summary>
+        public enum nonprofitMarker
+        {
+            [LocalizedEnumDescription("nein")]
+            NO
+        };
+
+        /// <summary>
+        /// enumeration für die Bildgrößenveränderung im Texteditor
+        /// </summary>
+        public enum nutzeBildGroessenVeraenderung
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für das Veranstalterkonto aus dem Adressbuch
+        /// </summary>
+        public enum nutzeVeranstalterKonto
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
+        /// <summary>
+        /// enumeration für die Organisatoren Erweiterung
+        /// </summary>
+        public enum oragnisatorenIntegration
+        {
+            [LocalizedEnumDescription("nein")]
+            nein,
+            [LocalizedEnumDescription("ja")]
+            ja
+        };
+
         #endregion enums
     }
 

@@ -148,7 +148,7 @@ namespace KursOrganizer
         decimal _MahngebuehrUST = 0m;
         decimal _RueckLastschriftgebuehr = 0m;
         decimal _RueckLastschriftgebuehrUST = 0m;
-        nutzeEWVSchnittstelle _ewvSchnittstelle = nutzeEWVSchnittstelle.nutzeKeineSchnittstelle;
+        UserProperties.nutzeEWVSchnittstelle _ewvSchnittstelle = UserProperties.nutzeEWVSchnittstelle.nutzeKeineSchnittstelle;
         public BindingList<EWVClientSettings> EWVclientConfigurator = new BindingList<EWVClientSettings>();
 
         bool auditTrailService = true;

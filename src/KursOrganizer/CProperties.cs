@@ -5,9 +5,7 @@ namespace KursOrganizer
     using System.ComponentModel;
     using System.ComponentModel.Design;
 
-    using DevExpress.Xpo.DB;
 
-    using FreiFormular;
 
     using K3Daten;
 
@@ -106,14 +104,6 @@ namespace KursOrganizer
 
         private string projectsWebPortalBaseURL;
 
-        private string eSR_CreditorAdressline2;
-
-        private string eSR_CreditorAdressline1;
-
-        private string eSR_CreditorName;
-
-        private string eSR_AccountDaten;
-
         private bool neuerAdressDatensatzAlsInteressentMarkieren;
 
         private string icasPLZDateiname;
@@ -149,10 +139,6 @@ namespace KursOrganizer
         private bool kursStatusBatchProzessGeplantFreigegeben;
 
         private toDoFormOpenMEchanism toDoMaskenOpenTarget;
-
-        private decimalStellenAnzeigeUmsatzliste umsatzlisteDecimalStellenAnzeige;
-
-        private bool useSEPAMulitInvoiceSetting;
 
         private string listenerZweitAdresse;
 
@@ -226,8 +212,6 @@ namespace KursOrganizer
 
         private bool hasVideoContentMode;
 
-        private string _BMDLizenzschlüssel;
-
         private bool _SetzteRechnungsIDGleichQuittungsIDFallsNichtVorhanden;
 
         private bool _SetzeBezahltStatusBeiQuittungsdruck;
@@ -235,8 +219,6 @@ namespace KursOrganizer
         private bool _NutzeQuittungsdruckFunktionalitaet;
 
         private string _EMailVorlageAllgemeinesAUTOPDFAnschreiben;
-
-        private string _AutoAnschreibenPDFAnhang;
 
         private bool _QuittungsdruckTriggertBezahltStatus;
 
@@ -289,10 +271,6 @@ namespace KursOrganizer
         private bool _KurseinheitenZählerDarfNichtNegativWerden;
 
         private bool _NutzeGutschriftsgewährungAufVerrechnungsstunden;
-
-        private bool _NutzeLocationGebietserweiterung;
-
-        private costCentreNumberMechanism _KostenstellenMechanismus;
 
         private bool _NutzePausenzeitenInKursgrundlagen;
 
@@ -371,19 +349,9 @@ namespace KursOrganizer
 
         private boolVal _UnvollständigeAdressdatenBeiWebanmeldungenUndVorliegendenDoublettenMitPlatzhalternErsetzen;
 
-        private boolVal _ESRNutzeKontenrahmenAbacusSchnittstelle;
-
         private BindingList<languagesInMainProperties> _LanguagesToUse;
 
         private boolVal _NutzeMultilingualInterface;
-
-        private string _ESRAlternativeKontoNummer;
-
-        private string _ESRKonstante;
-
-        private boolVal _NutzeAlternativesESRErzeugungsverfahren;
-
-        private string _ESREigeneKontoNummerReferenzzeile;
 
         private bool _UseExcelExtension;
 
@@ -420,8 +388,6 @@ namespace KursOrganizer
         private kursleiterabrechungsperiode _AbrechnungsperiodeKursleiterAbrechnung;
 
         private int _IntervallPopUpWebanmeldungenAnzeigen;
-
-        private string _DatevLizenzschlüssel;
 
         private string _KuerzelKursnummernVergabe;
 
@@ -465,24 +431,16 @@ namespace KursOrganizer
 
         private sepaDateiErzeugungsMethode _SEPADateiRegelErstellung;
 
-        private string _AbacusSchnittstelle;
-
         /// <summary>
         /// Count of leading zeros for course numbers; with 0 the number is written with none.
         /// </summary>
         private int _FuehrendeNullenBeiKursnummernVergabe;
 
-        private int _ZahlungseingangInTagenErwartetNachAusfuehrungstermin;
-
         private bool _NutzeEWVMultiStandortverwaltung;
-
-        private string _WindataLizenzschlüssel;
 
         private wartelistenOptionAnzeigeGlobaleWarteliste _TeilnehmerlistenMitGlobalenWartelistenEintraegenAnzeigen;
 
         private boolVal _NutzeGutscheinModul;
-
-        private string _LexwareLizenzschlüssel;
 
         private string _SEPABicFirmenkonto;
 
@@ -530,8 +488,6 @@ namespace KursOrganizer
 
         private finanzdatenLadenMitJahresverhalten _FinanzdatenPerJahrAlsStandardLaden;
 
-        private uebertragePersonalAbrechnung _UebertragePersonalAbrechungsdatenAnDTAOderSEPA;
-
         /// <summary>
         /// A plain List raises no change events, unlike the BindingList fields, so controls bound
         /// to it do not refresh on their own.
@@ -577,8 +533,6 @@ namespace KursOrganizer
 
         private gebietsFunktion _GebietsFilterAktiv;
 
-        private nonprofitMarker _NonProfitOrganisation;
-
         private bool _EWVnutzeEinTicketFuerAlleLeistungen;
 
         private string _EWVSourceID;
@@ -589,8 +543,6 @@ namespace KursOrganizer
         private int _VertragsverlaengerungDurchfuehrenBeiAnzahlTarifenAbFolgenderAnzahlResteinheiten;
 
         private boolVal _VertragsverlaengerungBeiEigentlichemVertragTeilzahungsoptionNutzen;
-
-        private string _GoogleMapsApiKey;
 
         private BindingList<BaseValidationForParticipantsData> _userDataToValidate;
 
@@ -855,26 +807,6 @@ namespace KursOrganizer
         private string _EMailVersandVorlageRechnungen;
 
         private string _EMailVersandVorlageGutschriften;
-
-        private UmsatzsteuerVorauszahlungsModus fUmsatzsteuerModus;
-
-        private string fKtoDta;
-
-        private string fBlzDta;
-
-        private string fKtoInhaber;
-
-        private BindingList<gebietsLocations> _LocationsGebietsErweiterung;
-
-        /// <summary>
-        /// Decimal fee; a never-assigned value is 0, meaning no extra charge is added from this
-        /// field.
-        /// </summary>
-        private decimal _MahngebührStufe2;
-
-        private int _ZahlungseingangErwartetVorAusfuehrungstermin;
-
-        private string _NameDesKunden;
 
         /// <summary>
         /// Defaults to DateTime.MinValue, like the earliest start time below, until a value is

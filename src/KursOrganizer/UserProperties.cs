@@ -4,7 +4,7 @@ using K3Daten;
 using System.ComponentModel;
 using System.Security;
 using System.Windows.Forms;
-using EWVClientSettings;
+using static KursOrganizer.EWVClientSettings;
 namespace KursOrganizer
 {
     /// <summary>

@@ -13,4 +13,9 @@ namespace KursOrganizer.ServiceReference1 {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISVService/TrackUserDetails", ReplyAction="http://tempuri.org/ISVService/TrackUserDetailsResponse")]
         bool TrackUserDetails(string KundenSerial, string IPAddress, string MacAddress, System.DateTime LoginTime, string UserName, bool isKursleiter);
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class Serial {
+    }
 }

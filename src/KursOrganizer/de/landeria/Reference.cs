@@ -16,4 +16,14 @@ namespace KursOrganizer.de.landeria {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
     public delegate void getAllDataCompletedEventHandler(object sender, getAllDataCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public partial class validateSerialCompletedEventArgs : System.EventArgs {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public partial class getAllDataCompletedEventArgs : System.EventArgs {
+    }
 }
