@@ -104,8 +104,9 @@ namespace K3
         {
             var enumType = typeof(TEnum);
             // Enum.GetName returns null for a value that is not a declared member (for example a
-            // combined flags value), and GetField then throws rather than giving null.
-            return GetFirstAttribute<TAttribute>(enumType.GetField(Enum.GetName(enumType, enumValue)));
+            // combined flags value); that gives null too.
+            var name = Enum.GetName(enumType, enumValue);
+            return name == null ? null : GetFirstAttribute<TAttribute>(enumType.GetField(name));
         }
         /// <summary>
         /// Gets the Human Readable Value from the enum

@@ -54,12 +54,11 @@ namespace KursOrganizer
         }
 
         /// <summary>
-        /// Calls ToString on CountryCodeToListenTo, so this throws NullReferenceException when that
-        /// code is null. Example output: "19, DE".
+        /// Example output: "19, DE"; with no country code "19, ".
         /// </summary>
         public override string ToString()
         {
-            return string.Format("{0}, {1}", OriginalVAT, CountryCodeToListenTo.ToString());
+            return string.Format("{0}, {1}", OriginalVAT, CountryCodeToListenTo);
         }
     }
 }

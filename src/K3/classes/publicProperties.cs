@@ -72,7 +72,7 @@ namespace K3.classes
         {
             CreateContactMapper(fileCM);
             CreateContactOrdering(fileCO);
-            PropertiesClass = Tools.BinaryDeserializePrioFilesOrDefault<CProperties>(file, fileA);
+            PropertiesClass = Tools.BinaryDeserializePrioFilesOrDefault<CProperties>(filePath, fileA);
 
             dsLegacy = new DataSet();
             dsLegacy = legacy;

@@ -66,9 +66,8 @@ namespace KursOrganizer.classes
             }
             else
             {
-                // Here UST is taken as a percent without the fraction handling used in the gross
-                // and net methods, so 0.19 gives only 0.19 percent.
                 if (UST == 0) return 0;
+                if (UST < 1) UST *= 100;
 
                 vat = netto * (100 + UST) / 100 - netto;
             }

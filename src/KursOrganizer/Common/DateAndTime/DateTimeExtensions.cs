@@ -223,6 +223,8 @@ namespace KursOrganizer.Common.DateAndTime
                     Debug.Assert(resultSlots.Count == 1);
                     return resultSlots;
                 }
+
+                return null;
             }
 
             // time-slot after excluded block
@@ -325,21 +327,18 @@ namespace KursOrganizer.Common.DateAndTime
                 return false;
             }
 
-            // Only the first slot's endpoints are tested against the second, so a second slot
-            // lying strictly inside the first is not reported as overlapping. With edges allowed,
-            // 10-12 and 12-14 overlap.
+            // Symmetric: each slot starts before the other ends. With edges allowed, 10-12 and
+            // 12-14 overlap.
             if (allowEdgeOnEdge)
             {
-                return startFirst >= startSecond && startFirst <= endSecond
-                    || endFirst >= startSecond && endFirst <= endSecond;
+                return startFirst <= endSecond && startSecond <= endFirst;
             }
             else
             {
                 // Strict variant. Zero-length slots never overlap, and slots that merely touch,
                 // such as 10-12 and 12-14, do not count.
                 return (startFirst < endFirst && startSecond < endSecond)
-                    && (startFirst >= startSecond && startFirst < endSecond
-                    || endFirst > startSecond && endFirst <= endSecond);
+                    && startFirst < endSecond && startSecond < endFirst;
             }
         }
 

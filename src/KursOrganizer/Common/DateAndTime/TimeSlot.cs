@@ -61,13 +61,12 @@ namespace KursOrganizer.Common.DateAndTime
         }
 
         public static bool operator >(TimeSlot left, TimeSlot right) {
-            // The operator directions are reversed against CompareTo: > is true when left starts
-            // earlier.
-            return left != null && left.CompareTo(right) < 0;
+            // > is true when left starts later; null is below any slot.
+            return !(left is null) && (right is null || left.CompareTo(right) > 0);
         }
 
         public static bool operator <(TimeSlot left, TimeSlot right) {
-            return left == null && right != null || left?.CompareTo(right) > 0;
+            return !(right is null) && (left is null || left.CompareTo(right) < 0);
         }
 
         public override int GetHashCode() {
@@ -116,9 +115,8 @@ namespace KursOrganizer.Common.DateAndTime
 
         public int GetHashCode(ITimeSlot obj)
         {
-            // Hashes full ticks, while ValuesEqual ignores sub-second parts, so TimeSlotEdit
-            // values that differ only below a second compare equal but may hash differently.
-            return obj == null ? 0 : (obj.StartTime.GetHashCode() * 397) ^ obj.EndTime.GetHashCode();
+            // Hashes whole seconds, as ValuesEqual compares them.
+            return obj == null ? 0 : ((obj.StartTime.Ticks / TimeSpan.TicksPerSecond).GetHashCode() * 397) ^ (obj.EndTime.Ticks / TimeSpan.TicksPerSecond).GetHashCode();
         }
     }
 
