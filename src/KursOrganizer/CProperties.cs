@@ -5,8 +5,6 @@ namespace KursOrganizer
     using System.ComponentModel;
     using System.ComponentModel.Design;
 
-
-
     using K3Daten;
 
     [Serializable]
