@@ -7,9 +7,7 @@ namespace DevExpress.Xpo
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
     public sealed class SizeAttribute : Attribute
     {
-        public SizeAttribute(int size) { Size = size; }
-
-        public int Size { get; }
+        public SizeAttribute(int size) { }
     }
 
     [AttributeUsage(AttributeTargets.All)]
