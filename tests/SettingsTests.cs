@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using K3.classes;
 using KursOrganizer.classes;
@@ -139,15 +140,23 @@ namespace KursOrganizer.Tests
         public void BenutzerrechteReadStoredRightsElseDefaults()
         {
             var rights = Benutzerrechte.Instance();
-            byte[] stored;
-            using (var stream = new MemoryStream())
+            byte[] Stored(object value)
             {
-                new BinaryFormatter().Serialize(stream, new UserProperties { WebAccountsNeuErzeugen = true });
-                stored = stream.ToArray();
+                using (var stream = new MemoryStream())
+                {
+                    new BinaryFormatter().Serialize(stream, value);
+                    return stream.ToArray();
+                }
             }
+            var user = new UserProperties { WebAccountsNeuErzeugen = true };
+            user.EWVMultiStandortConfig.Add(new evwMultiStandortKonfiguration { EWVProduktname = "Kasse 1" });
 
-            rights.load(stored);
+            rights.load(Stored(user));
             Assert.True(rights.UserPropertiesFile.WebAccountsNeuErzeugen);
+            Assert.Equal("Kasse 1", rights.UserPropertiesFile.EWVMultiStandortConfig.Single().EWVProduktname);
+            rights.load(Stored(new NotUserProperties()));
+            Assert.False(NotUserProperties.Built);
+            Assert.False(rights.UserPropertiesFile.WebAccountsNeuErzeugen);
             rights.load(null);
             Assert.False(rights.UserPropertiesFile.WebAccountsNeuErzeugen);
             rights.load(new byte[] { 1, 2, 3, 4 });
@@ -190,6 +199,15 @@ namespace KursOrganizer.Tests
             Assert.Equal("19, DE", new VATRulerForOrganisations { OriginalVAT = 19, CountryCodeToListenTo = "DE" }.ToString());
             Assert.Equal("19, ", new VATRulerForOrganisations { OriginalVAT = 19 }.ToString());
             Assert.Equal("Kurs.xlsx, " + default(excelDocumentMapper.methodList), new excelDocumentMapper { DocumentName = "Kurs.xlsx" }.ToString());
+        }
+
+        [Serializable]
+        private class NotUserProperties
+        {
+            public static bool Built;
+
+            [OnDeserialized]
+            private void OnDeserialized(StreamingContext context) => Built = true;
         }
     }
 }

@@ -1,4 +1,10 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using KursOrganizer;
 
@@ -22,7 +28,7 @@ namespace K3.classes
                 using (var ms = new MemoryStream(userProps))
                 {
                     ms.Position = 0;
-                    var bin = new BinaryFormatter();
+                    var bin = new BinaryFormatter { Binder = new UserPropertiesBinder() };
                     try
                     {
                         UserPropertiesFile = (UserProperties)bin.Deserialize(ms);
@@ -35,6 +41,30 @@ namespace K3.classes
                         UserPropertiesFile = new UserProperties();
                     }
                 }
+        }
+
+        /// <summary>
+        /// Binds only the types that a stored UserProperties holds, so the bytes build nothing else.
+        /// </summary>
+        private sealed class UserPropertiesBinder : SerializationBinder
+        {
+            private static readonly Type[] Erlaubt = { typeof(UserProperties), typeof(EWVClientSettings), typeof(evwMultiStandortKonfiguration), typeof(string), typeof(BindingList<>), typeof(List<>), typeof(Bitmap) };
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                var type = Type.GetType(typeName + ", " + assemblyName, true);
+                if (!IstErlaubt(type))
+                    throw new SerializationException(typeName);
+                return type;
+            }
+
+            private static bool IstErlaubt(Type type)
+            {
+                var root = type.IsGenericType ? type.GetGenericTypeDefinition() : type;
+                while (root.DeclaringType != null)
+                    root = root.DeclaringType;
+                return Array.IndexOf(Erlaubt, root) >= 0 && type.GetGenericArguments().All(IstErlaubt);
+            }
         }
     }
 }
