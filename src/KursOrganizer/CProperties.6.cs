@@ -30,7 +30,7 @@ namespace KursOrganizer
         [LocalizedCategory("Vorlagen")]
         [LocalizedDisplayName("MahnFormular 2")]
         [LocalizedDescription("Zur Eingabe eines Formulars für die Erzeugung der 2. Mahnung")]
-        string MahnFormular2
+        public string MahnFormular2
         {
             get { return fMahnFormular2; }
             set { fMahnFormular2 = value; }
@@ -39,7 +39,7 @@ namespace KursOrganizer
         [LocalizedCategory("Vorlagen")]
         [LocalizedDisplayName("MahnFormular 3")]
         [LocalizedDescription("Zur Eingabe eines Formulars für die Erzeugung der 3. Mahnung")]
-        string MahnFormular3
+        public string MahnFormular3
         {
             get { return fMahnFormular3; }
             set { fMahnFormular3 = value; }
