@@ -24,8 +24,8 @@ namespace KursOrganizer.Common.DateAndTime
             }
 
             // Weil wir nur mit DB arbeiten, und der DB die Millisekunden und Ticks fehlen, müssen wir diese mögliche Ungenauigkeit eliminieren
-            StartTime = startTime.AddMilliseconds(-startTime.Millisecond).AddTicks(-(startTime.Ticks % 10000));
-            EndTime = endTime.AddMilliseconds(-endTime.Millisecond).AddTicks(-(endTime.Ticks % 10000));
+            StartTime = startTime.AddMilliseconds(-startTime.Millisecond).AddTicks(-(startTime.Ticks % TimeSpan.TicksPerMillisecond));
+            EndTime = endTime.AddMilliseconds(-endTime.Millisecond).AddTicks(-(endTime.Ticks % TimeSpan.TicksPerMillisecond));
 
             // Hash is computed once from the truncated values, which stays valid because the
             // properties are read-only.
