@@ -158,11 +158,11 @@ namespace KursOrganizer.Common.DateAndTime
 
         #region Check for Except
 
-        public static IList<ITimeSlot> GetDateRangeExcept(this ITimeSlot block1, ITimeSlot excludeBlock, TimeSpan minimumDuration, bool asWritable = false)
-            => GetDateRangeExcept(block1.StartTime, block1.EndTime, excludeBlock.StartTime, excludeBlock.EndTime, minimumDuration, asWritable);
+        public static IList<ITimeSlot> GetDateRangeExcept(this ITimeSlot actualTimeSlot, ITimeSlot excludeBlock, TimeSpan minimumDuration, bool asWritable = false)
+            => GetDateRangeExcept(actualTimeSlot.StartTime, actualTimeSlot.EndTime, excludeBlock.StartTime, excludeBlock.EndTime, minimumDuration, asWritable);
 
-        public static IList<ITimeSlot> GetDateRangeExcept(this ITimeSlot block1, DateTime excludeDateStart, DateTime excludeDateEnd, TimeSpan minimumDuration, bool asWritable = false)
-            => GetDateRangeExcept(block1.StartTime, block1.EndTime, excludeDateStart, excludeDateEnd, minimumDuration, asWritable);
+        public static IList<ITimeSlot> GetDateRangeExcept(this ITimeSlot actualTimeSlot, DateTime excludeDateStart, DateTime excludeDateEnd, TimeSpan minimumDuration, bool asWritable = false)
+            => GetDateRangeExcept(actualTimeSlot.StartTime, actualTimeSlot.EndTime, excludeDateStart, excludeDateEnd, minimumDuration, asWritable);
 
         /// <summary>
         /// Returns the parts of the actual range outside the excluded range: none, one or two
@@ -291,11 +291,11 @@ namespace KursOrganizer.Common.DateAndTime
             }
 
             // calculate merged data
-            DateTime startMederged = first.StartTime < second.StartTime ? first.StartTime : second.StartTime;
+            DateTime startMerged = first.StartTime < second.StartTime ? first.StartTime : second.StartTime;
             DateTime endMerged = first.EndTime > second.EndTime ? first.EndTime : second.EndTime;
             return asWritable
-                 ? new TimeSlotEdit(startMederged, endMerged)
-                 : (ITimeSlot)new TimeSlot(startMederged, endMerged);
+                 ? new TimeSlotEdit(startMerged, endMerged)
+                 : (ITimeSlot)new TimeSlot(startMerged, endMerged);
         }
 
         public static void GetOuterDates(this ITimeSlot first, ITimeSlot second, out DateTime earliestStart, out DateTime latestEnd)
