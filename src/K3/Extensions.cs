@@ -142,7 +142,7 @@ namespace K3
         static readonly DateTime SqlServerMinDate = new DateTime(1753, 1, 1);
         public static DateTime EnsureSqlServerMinDate(this DateTime date)
         {
-            return date < Extensions.SqlServerMinDate ? Extensions.SqlServerMinDate : date;
+            return date < SqlServerMinDate ? SqlServerMinDate : date;
         }
 
         public static IEnumerable<TSource> WhereNotNull<TSource>(this IEnumerable<TSource> source)
@@ -169,44 +169,36 @@ namespace K3
         }
         public static IEnumerable<string> SelectNotNullOrEmpty<TSource>(this IEnumerable<TSource> source, Func<TSource, string> selector)
         {
-            var result = source.Select(selector).Where(s => !string.IsNullOrEmpty(s));
-            return result;
+            return source.Select(selector).Where(s => !string.IsNullOrEmpty(s));
         }
         public static IEnumerable<string> SelectNotNullOrWhiteSpace<TSource>(this IEnumerable<TSource> source, Func<TSource, string> selector)
         {
-
-            var result = source.Select(selector).Where(s => !string.IsNullOrWhiteSpace(s));
-            return result;
+            return source.Select(selector).Where(s => !string.IsNullOrWhiteSpace(s));
         }
         public static IEnumerable<TResult> SelectDistinct<TSource, TResult>(this IEnumerable<TSource> source, Func<TSource, TResult> selector, IEqualityComparer<TResult> resultComparer = null)
         {
 
             // With no comparer the default one for TResult is used, which behaves the same as
             // plain Distinct().
-            var result = source.Select(selector).Distinct(resultComparer ?? EqualityComparer<TResult>.Default);
-            return result;
+            return source.Select(selector).Distinct(resultComparer ?? EqualityComparer<TResult>.Default);
         }
         public static IEnumerable<TResult> WhereSelect<TSource, TResult>(this IEnumerable<TSource> source, Predicate<TSource> filterOnSource, Func<TSource, TResult> selector)
         {
-            var result = source.Where(filterOnSource.Invoke).Select(selector);
-            return result;
+            return source.Where(filterOnSource.Invoke).Select(selector);
         }
         public static IEnumerable<TResult> SelectWhere<TSource, TResult>(this IEnumerable<TSource> source, Func<TSource, TResult> selector, Predicate<TResult> filterOnResult)
         {
-            var result = source.Select(selector).Where(filterOnResult.Invoke);
-            return result;
+            return source.Select(selector).Where(filterOnResult.Invoke);
         }
         public static IEnumerable<TResult> WhereSelectDistinct<TSource, TResult>(this IEnumerable<TSource> source, Predicate<TSource> filterOnSource, Func<TSource, TResult> selector, IEqualityComparer<TResult> resultDistinctComparer = null)
         {
             var pre = source.WhereSelect(filterOnSource, selector);
-            var result = resultDistinctComparer == null ? pre.Distinct() : pre.Distinct(resultDistinctComparer);
-            return result;
+            return resultDistinctComparer == null ? pre.Distinct() : pre.Distinct(resultDistinctComparer);
         }
         public static IEnumerable<TResult> SelectWhereDistinct<TSource, TResult>(this IEnumerable<TSource> source, Func<TSource, TResult> selector, Predicate<TResult> filterOnResult, IEqualityComparer<TResult> resultDistinctComparer = null)
         {
             var pre = source.SelectWhere(selector, filterOnResult);
-            var result = resultDistinctComparer == null ? pre.Distinct() : pre.Distinct(resultDistinctComparer);
-            return result;
+            return resultDistinctComparer == null ? pre.Distinct() : pre.Distinct(resultDistinctComparer);
         }
 
         /// <summary>

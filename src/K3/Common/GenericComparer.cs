@@ -38,8 +38,7 @@ namespace K3.Common
         /// <inheritdoc/>
         public bool Equals(T x, T y)
         {
-            var areEqual = _comparer(x, y) == 0;
-            return areEqual;
+            return _comparer(x, y) == 0;
         }
 
         /// <inheritdoc/>

@@ -507,11 +507,8 @@ namespace KursOrganizer.Common.DateAndTime
                 orderedList = thenByDescending ? orderedList.ThenByDescending(o => thenByGetter(o.Item)) : orderedList.ThenBy(o => thenByGetter(o.Item));
             }
 
-            IEnumerable<T> returnList =
-                from o in orderedList
-                select o.Item;
-
-            return returnList;
+            return from o in orderedList
+                   select o.Item;
         }
 
         #region TimeSlot Normalization
