@@ -23,7 +23,7 @@ namespace K3.classes
         public string XSRFToken;
 
         private string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"xml\pro.pop");
-        private string fileA = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"xml\pro.pop");
+        private string fallbackFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"xml\pro.pop");
         private string fileCM = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"xml\contactsMapper.pop");
         private string fileCO = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"xml\contactsOrdering.pop");
         private string fileLegacy = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"xml\legacy.xml");
@@ -50,7 +50,7 @@ namespace K3.classes
 
         public void load(string pathToXMLFile)
         {
-            PropertiesClass = Tools.BinaryDeserializePrioFilesOrDefault<CProperties>(pathToXMLFile, fileA);
+            PropertiesClass = Tools.BinaryDeserializePrioFilesOrDefault<CProperties>(pathToXMLFile, fallbackFile);
         }
 
         public void load(string pathToKMapper, bool loadMapper)
@@ -65,14 +65,14 @@ namespace K3.classes
         {
             CreateContactMapper(fileCM);
             CreateContactOrdering(fileCO);
-            PropertiesClass = Tools.BinaryDeserializePrioFilesOrDefault<CProperties>(file, fileA);
+            PropertiesClass = Tools.BinaryDeserializePrioFilesOrDefault<CProperties>(file, fallbackFile);
         }
 
         public void load(string filePath, DataSet legacy)
         {
             CreateContactMapper(fileCM);
             CreateContactOrdering(fileCO);
-            PropertiesClass = Tools.BinaryDeserializePrioFilesOrDefault<CProperties>(filePath, fileA);
+            PropertiesClass = Tools.BinaryDeserializePrioFilesOrDefault<CProperties>(filePath, fallbackFile);
 
             dsLegacy = new DataSet();
             dsLegacy = legacy;
