@@ -74,7 +74,6 @@ namespace K3.classes
             CreateContactOrdering(fileCO);
             PropertiesClass = Tools.BinaryDeserializePrioFilesOrDefault<CProperties>(filePath, fallbackFile);
 
-            dsLegacy = new DataSet();
             dsLegacy = legacy;
         }
 
