@@ -24,8 +24,8 @@ namespace KursOrganizer
         private int _ewvTicketVorlauf;
         private int _ewvTicketNachlauf;
         /// <summary>
-        /// DeviceType comes from K3Daten, so renaming or reordering its members changes what a
-        /// stored setting of this record means.
+        /// DeviceType is the enum of EWVClientSettings, so renaming or reordering its members
+        /// changes what a stored setting of this record means.
         /// </summary>
         private EWVClientSettings.DeviceType _PrinterSystem;
 
